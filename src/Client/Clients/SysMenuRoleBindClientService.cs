@@ -47,9 +47,7 @@ namespace JALNOREL.Account.Client.Clients
         /// </summary>
         public EntityDto DeleteByUserId(DeleteByUserIdPostDto pars)
         {
-            // This posts to the SaveStaffPermissionSet endpoint, not to a delete endpoint, so the
-            // body is handled by the save action on the service.
-            return HttpClient.PostForObject<EntityDto>(Method("SaveStaffPermissionSet"), pars);
+            return HttpClient.PostForObject<EntityDto>(Method("DeleteByUserId"), pars);
         }
 
         /// <summary>

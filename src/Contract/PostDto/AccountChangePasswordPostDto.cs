@@ -1,4 +1,3 @@
-using JALNOREL.Utility.ValidationAttributes;
 using System.ComponentModel.DataAnnotations;
 
 namespace JALNOREL.Account.Contract.PostDto

@@ -1,4 +1,3 @@
-using JALNOREL.Utility.ValidationAttributes;
 using System;
 using System.ComponentModel.DataAnnotations;
 

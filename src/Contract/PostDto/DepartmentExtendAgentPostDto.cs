@@ -1,5 +1,4 @@
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.ValidationAttributes;
 using System.ComponentModel.DataAnnotations;
 
 namespace JALNOREL.Account.Contract.PostDto

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using JALNOREL.Utility.ValidationAttributes;
 using System.ComponentModel.DataAnnotations;
 
 namespace JALNOREL.Account.Contract.PostDto
