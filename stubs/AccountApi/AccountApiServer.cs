@@ -1,0 +1,267 @@
+// Stand-in of the JALNOREL Account API service, which does not exist here: a plain in-memory
+// service that lets the client library run end to end. Every reply is computed from what it is
+// sent. Routes and reply types come from the client classes of JALNOREL.Account.Client by
+// reflection; posted bodies are checked with the Contract's DataAnnotations attributes.
+// The DepartmentExtend* controllers keep their departments with the Department controller, as one
+// department table, so DepartmentClientService reads them.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Web;
+using JALNOREL.Account.Client;
+using JALNOREL.Account.Contract;
+using JALNOREL.Utility.Domain;
+using JALNOREL.Utility.Security;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace JALNOREL.Account.StandIn
+{
+    public sealed class AccountApiServer : IDisposable
+    {
+        private static readonly string[] KeepingActions = { "AddOrUpdate", "Add", "Update", "Save", "Join", "BatchAdd", "Create" };
+        private static readonly JsonSerializer Reader = JsonSerializer.Create(new JsonSerializerSettings { Error = (sender, e) => e.ErrorContext.Handled = true });
+
+        private readonly HttpListener listener = new HttpListener();
+        private readonly string authorization;
+        private readonly Dictionary<string, Type> clients;
+        private readonly Dictionary<string, List<JObject>> records = new Dictionary<string, List<JObject>>(StringComparer.OrdinalIgnoreCase);
+
+        public AccountApiServer(string url, string key)
+        {
+            listener.Prefixes.Add(url.EndsWith("/") ? url : url + "/");
+            authorization = "Basic " + Encrypt.Base64Encrypt(key);
+            clients = typeof(AccountBaseRestClient).Assembly.GetTypes()
+                .Where(t => t.IsSubclassOf(typeof(AccountBaseRestClient)) && !t.IsAbstract)
+                .ToDictionary(t => (string)t.GetProperty("Controller", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Activator.CreateInstance(t)),
+                    StringComparer.OrdinalIgnoreCase);
+        }
+
+        public void Start()
+        {
+            listener.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        public void Dispose()
+        {
+            listener.Close();
+        }
+
+        private void Serve()
+        {
+            while (true)
+            {
+                HttpListenerContext context;
+                try
+                {
+                    context = listener.GetContext();
+                }
+                catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException || e is InvalidOperationException)
+                {
+                    return;
+                }
+                var (status, reply) = Answer(context.Request);
+                var bytes = Encoding.UTF8.GetBytes(reply);
+                context.Response.StatusCode = status;
+                context.Response.ContentType = "application/json; charset=utf-8";
+                context.Response.ContentLength64 = bytes.Length;
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+        }
+
+        private (int, string) Answer(HttpListenerRequest request)
+        {
+            if (request.Headers["Authorization"] != authorization)
+            {
+                return (401, "Authorization is missing or wrong.");
+            }
+            var parts = request.RawUrl.Split('?', 2);
+            var segments = parts[0].Split('/', StringSplitOptions.RemoveEmptyEntries);
+            bool post = request.HttpMethod == "POST";
+            if (segments.Length < 2 || !clients.TryGetValue(segments[^2], out var client))
+            {
+                return (404, "No such controller.");
+            }
+            string action = segments[^1];
+            var method = client.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                .Where(m => m.Name.Equals(action, StringComparison.OrdinalIgnoreCase))
+                .OrderBy(m => IsContract(m.GetParameters().FirstOrDefault()?.ParameterType) == post ? 0 : 1)
+                .FirstOrDefault();
+            if (method == null)
+            {
+                return (404, "No such action.");
+            }
+
+            string body = post ? new StreamReader(request.InputStream, Encoding.UTF8).ReadToEnd() : null;
+            var bodyType = method.GetParameters().FirstOrDefault()?.ParameterType;
+            if (post && IsContract(bodyType))
+            {
+                var dto = JsonConvert.DeserializeObject(body, bodyType);
+                var errors = new List<ValidationResult>();
+                if (dto == null)
+                {
+                    return (400, "A body is required.");
+                }
+                if (!Validator.TryValidateObject(dto, new ValidationContext(dto), errors, true))
+                {
+                    return (400, string.Join("; ", errors.Select(e => e.ErrorMessage)));
+                }
+            }
+            if (action == "CreateSaleImpersonationTicket" && string.IsNullOrEmpty(request.Headers["X-JALNOREL-Impersonation-Issuer"]))
+            {
+                return (403, "The impersonation issuer is missing.");
+            }
+
+            string controller = segments[^2].StartsWith("DepartmentExtend", StringComparison.OrdinalIgnoreCase) ? "Department" : segments[^2];
+            lock (records)
+            {
+                if (!records.TryGetValue(controller, out var store))
+                {
+                    records[controller] = store = new List<JObject>();
+                }
+                var posted = post ? JToken.Parse(body) : null;
+                JObject kept = null;
+                List<JObject> found;
+                if (posted is JObject record && KeepingActions.Any(a => action.StartsWith(a, StringComparison.OrdinalIgnoreCase)))
+                {
+                    kept = Keep(store, record);
+                    found = new List<JObject> { kept };
+                }
+                else
+                {
+                    var query = HttpUtility.ParseQueryString(parts.Length > 1 ? parts[1] : string.Empty);
+                    var filters = post
+                        ? (posted as JObject)?.Properties().Where(p => p.Value.Type == JTokenType.String || p.Value.Type == JTokenType.Integer || p.Value.Type == JTokenType.Float)
+                            .Select(p => (p.Name, Text(p.Value))).ToList()
+                        : query.AllKeys.Where(k => k != null).Select(k => (k, query[k])).ToList();
+                    found = store.Where(r => Matches(r, filters ?? new List<(string, string)>())).ToList();
+                }
+                return (200, JsonConvert.SerializeObject(Build(method.ReturnType, kept, found)));
+            }
+        }
+
+        private static bool IsContract(Type type)
+        {
+            return type != null && type.Assembly == typeof(AccountDto).Assembly;
+        }
+
+        /// <summary>
+        /// Keeps a posted object: an Id of 0 or none gets the next Id; a kept Id has its fields
+        /// replaced by the posted ones.
+        /// </summary>
+        private static JObject Keep(List<JObject> store, JObject posted)
+        {
+            int id = IdOf(posted);
+            var existing = store.FirstOrDefault(r => id != 0 && IdOf(r) == id);
+            if (existing != null)
+            {
+                existing.Merge(posted, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace, MergeNullValueHandling = MergeNullValueHandling.Merge });
+                return existing;
+            }
+            var kept = (JObject)posted.DeepClone();
+            if (id == 0)
+            {
+                id = store.Count == 0 ? 1 : store.Max(IdOf) + 1;
+            }
+            var idProperty = kept.Properties().FirstOrDefault(p => p.Name.Equals("Id", StringComparison.OrdinalIgnoreCase));
+            kept[idProperty?.Name ?? "Id"] = id;
+            store.Add(kept);
+            return kept;
+        }
+
+        /// <summary>
+        /// A record matches when every value that is not empty or 0 and names one of its fields
+        /// (case ignored; Ticket stands for Id) equals that field as text.
+        /// </summary>
+        private static bool Matches(JObject record, List<(string Name, string Value)> filters)
+        {
+            foreach (var (name, value) in filters)
+            {
+                if (string.IsNullOrEmpty(value) || value == "0")
+                {
+                    continue;
+                }
+                var field = record.GetValue(name.Equals("Ticket", StringComparison.OrdinalIgnoreCase) ? "Id" : name, StringComparison.OrdinalIgnoreCase);
+                if (field != null && Text(field) != value)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        private static string Text(JToken token)
+        {
+            return token is JValue value ? Convert.ToString(value.Value, CultureInfo.InvariantCulture) : token.ToString(Formatting.None);
+        }
+
+        private static int IdOf(JObject record)
+        {
+            var id = record.GetValue("Id", StringComparison.OrdinalIgnoreCase);
+            return id != null && id.Type == JTokenType.Integer ? id.Value<int>() : 0;
+        }
+
+        /// <summary>
+        /// The reply for the client method's return type, from the kept record or the matches.
+        /// </summary>
+        private static object Build(Type type, JObject kept, List<JObject> found)
+        {
+            if (type == typeof(EntityDto))
+            {
+                return new EntityDto { Id = found.Select(IdOf).FirstOrDefault() };
+            }
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(ResultTDto<>))
+            {
+                var result = Activator.CreateInstance(type);
+                type.GetProperty(nameof(ResultTDto<int>.Success)).SetValue(result, found.Count > 0);
+                type.GetProperty(nameof(ResultTDto<int>.Message)).SetValue(result, found.Count > 0 ? null : "No matching record.");
+                type.GetProperty(nameof(ResultTDto<int>.Data)).SetValue(result, Build(type.GetGenericArguments()[0], kept, found));
+                return result;
+            }
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(PagedList<>))
+            {
+                var page = Activator.CreateInstance(type);
+                type.GetProperty(nameof(PagedList<int>.Items)).SetValue(page, BuildList(type.GetGenericArguments()[0], found));
+                type.GetProperty(nameof(PagedList<int>.TotalCount)).SetValue(page, found.Count);
+                return page;
+            }
+            if (type.IsGenericType && (type.GetGenericTypeDefinition() == typeof(IList<>) || type.GetGenericTypeDefinition() == typeof(List<>)))
+            {
+                return BuildList(type.GetGenericArguments()[0], found);
+            }
+            if (type == typeof(int))
+            {
+                return kept != null ? IdOf(kept) : found.Count;
+            }
+            if (type == typeof(bool))
+            {
+                return found.Count > 0;
+            }
+            if (type == typeof(string))
+            {
+                return kept == null ? null : IdOf(kept).ToString(CultureInfo.InvariantCulture);
+            }
+            return found.FirstOrDefault()?.ToObject(type, Reader);
+        }
+
+        private static IList BuildList(Type element, List<JObject> found)
+        {
+            var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(element));
+            foreach (var record in found)
+            {
+                list.Add(element.IsPrimitive ? Convert.ChangeType(IdOf(record), element, CultureInfo.InvariantCulture) : record.ToObject(element, Reader));
+            }
+            return list;
+        }
+    }
+}
