@@ -3,7 +3,8 @@
 // sent. Routes and reply types come from the client classes of JALNOREL.Account.Client by
 // reflection; posted bodies are checked with the Contract's DataAnnotations attributes.
 // The DepartmentExtend* controllers keep their departments with the Department controller, as one
-// department table, so DepartmentClientService reads them.
+// department table, so DepartmentClientService reads them. Accounts, staff and union members (and
+// whatever AddOrUpdate, Update or Join keeps without a Number) are numbered with their Id.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -27,7 +28,15 @@ namespace JALNOREL.Account.StandIn
 {
     public sealed class AccountApiServer : IDisposable
     {
-        private static readonly string[] KeepingActions = { "AddOrUpdate", "Add", "Update", "Save", "Join", "BatchAdd", "Create" };
+        private static readonly string[] KeepingActions = { "AddOrUpdate", "Add", "Update", "Save", "Join", "BatchAdd", "Create", "OrderGrossMarginCommissionModeSetting" };
+        private static readonly string[] NumberingActions = { "AddOrUpdate", "Update", "Join" };
+        private static readonly string[] IdLists = { "Ids", "IdList", "StaffIds" };
+        // Values that name a field of another name in the records that lack their own.
+        private static readonly Dictionary<string, string> Aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["Ticket"] = "Id", ["unionInfoId"] = "StaffId", ["firstDepartmentId"] = "UseDepartmentId", ["roleId"] = "UserRoleId",
+            ["PromotionChannelTypeDto"] = "PromotionChannelType",
+        };
         private static readonly JsonSerializer Reader = JsonSerializer.Create(new JsonSerializerSettings { Error = (sender, e) => e.ErrorContext.Handled = true });
 
         private readonly HttpListener listener = new HttpListener();
@@ -132,19 +141,67 @@ namespace JALNOREL.Account.StandIn
                 var posted = post ? JToken.Parse(body) : null;
                 JObject kept = null;
                 List<JObject> found;
-                if (posted is JObject record && KeepingActions.Any(a => action.StartsWith(a, StringComparison.OrdinalIgnoreCase)))
+                if (action.Equals("SetAgent", StringComparison.OrdinalIgnoreCase))
                 {
-                    kept = Keep(store, record);
+                    found = store.Where(r => IdOf(r) == posted.Value<int>("StaffId")).ToList();
+                    found.ForEach(r => r["AgentId"] = posted["AgentId"]);
+                }
+                else if (posted is JObject record && KeepingActions.Any(a => action.StartsWith(a, StringComparison.OrdinalIgnoreCase)))
+                {
+                    kept = Keep(store, record.GetValue("Entity", StringComparison.OrdinalIgnoreCase) as JObject ?? record,
+                        NumberingActions.Contains(action, StringComparer.OrdinalIgnoreCase));
                     found = new List<JObject> { kept };
                 }
                 else
                 {
                     var query = HttpUtility.ParseQueryString(parts.Length > 1 ? parts[1] : string.Empty);
-                    var filters = post
-                        ? (posted as JObject)?.Properties().Where(p => p.Value.Type == JTokenType.String || p.Value.Type == JTokenType.Integer || p.Value.Type == JTokenType.Float)
-                            .Select(p => (p.Name, Text(p.Value))).ToList()
-                        : query.AllKeys.Where(k => k != null).Select(k => (k, query[k])).ToList();
-                    found = store.Where(r => Matches(r, filters ?? new List<(string, string)>())).ToList();
+                    var filters = new List<(string Name, string[] Values, bool Listed)>();
+                    void Add(string name, string value)
+                    {
+                        if (!string.IsNullOrEmpty(value) && value != "0")
+                        {
+                            filters.Add((name, new[] { value }, false));
+                        }
+                    }
+                    if (posted is JArray list)
+                    {
+                        filters.Add((ListField(method.GetParameters()[0].Name), list.Select(Text).ToArray(), true));
+                    }
+                    foreach (var property in (posted as JObject)?.Properties() ?? Enumerable.Empty<JProperty>())
+                    {
+                        if (property.Value is JArray values && values.All(IsPlain))
+                        {
+                            filters.Add((ListField(property.Name), values.Select(Text).ToArray(), true));
+                        }
+                        else if (IsPlain(property.Value))
+                        {
+                            Add(property.Name, Text(property.Value));
+                        }
+                    }
+                    foreach (var key in post ? new string[0] : query.AllKeys.Where(k => k != null))
+                    {
+                        Add(key, query[key]);
+                    }
+                    // A Delete action removes the records whose fields all its values name and match.
+                    bool delete = action.StartsWith("Delete", StringComparison.OrdinalIgnoreCase);
+                    found = store.Where(r => (!delete || filters.Count > 0) && Matches(r, filters, delete)).ToList();
+                    // Where some records share a field other than Id with the reply's type, only
+                    // those make the reply, so records of another kind in the store stay out.
+                    var reply = method.ReturnType;
+                    while (reply.IsGenericType)
+                    {
+                        reply = reply.GetGenericArguments()[0];
+                    }
+                    var fields = reply.GetProperties().Select(p => p.Name).Where(n => n != "Id").ToList();
+                    bool Shares(JObject r) => r.Properties().Any(p => fields.Contains(p.Name, StringComparer.OrdinalIgnoreCase));
+                    if (store.Any(Shares))
+                    {
+                        found = found.Where(Shares).ToList();
+                    }
+                    if (delete)
+                    {
+                        store.RemoveAll(found.Contains);
+                    }
                 }
                 return (200, JsonConvert.SerializeObject(Build(method.ReturnType, kept, found)));
             }
@@ -156,13 +213,16 @@ namespace JALNOREL.Account.StandIn
         }
 
         /// <summary>
-        /// Keeps a posted object: an Id of 0 or none gets the next Id; a kept Id has its fields
-        /// replaced by the posted ones.
+        /// Keeps a posted object: it is merged into the record its Id names, else the one its Number
+        /// names; else it is added with the next Id if it has none, and numbered with its Id when
+        /// numbering and it has no Number.
         /// </summary>
-        private static JObject Keep(List<JObject> store, JObject posted)
+        private static JObject Keep(List<JObject> store, JObject posted, bool numbering)
         {
             int id = IdOf(posted);
-            var existing = store.FirstOrDefault(r => id != 0 && IdOf(r) == id);
+            var number = Field(posted, "Number");
+            var existing = store.FirstOrDefault(r => id != 0 && IdOf(r) == id)
+                ?? store.FirstOrDefault(r => number != null && Field(r, "Number") is JToken other && Text(other) == Text(number));
             if (existing != null)
             {
                 existing.Merge(posted, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace, MergeNullValueHandling = MergeNullValueHandling.Merge });
@@ -175,29 +235,65 @@ namespace JALNOREL.Account.StandIn
             }
             var idProperty = kept.Properties().FirstOrDefault(p => p.Name.Equals("Id", StringComparison.OrdinalIgnoreCase));
             kept[idProperty?.Name ?? "Id"] = id;
+            if (numbering && number == null)
+            {
+                kept["Number"] = id.ToString(CultureInfo.InvariantCulture);
+            }
             store.Add(kept);
             return kept;
         }
 
         /// <summary>
-        /// A record matches when every value that is not empty or 0 and names one of its fields
-        /// (case ignored; Ticket stands for Id) equals that field as text.
+        /// A record matches when, for every value or list of values, the field they name holds one
+        /// of them, or a list field whose name ends in that name plus List holds one. A keyword
+        /// matches a text value that contains it. A field the record lacks or leaves empty is
+        /// passed over for a single value, unless strict.
         /// </summary>
-        private static bool Matches(JObject record, List<(string Name, string Value)> filters)
+        private static bool Matches(JObject record, List<(string Name, string[] Values, bool Listed)> filters, bool strict)
         {
-            foreach (var (name, value) in filters)
+            foreach (var (name, values, listed) in filters)
             {
-                if (string.IsNullOrEmpty(value) || value == "0")
+                if (name.Equals("keyword", StringComparison.OrdinalIgnoreCase))
                 {
+                    if (!record.Properties().Any(p => p.Value.Type == JTokenType.String && ((string)p.Value).Contains(values[0])))
+                    {
+                        return false;
+                    }
                     continue;
                 }
-                var field = record.GetValue(name.Equals("Ticket", StringComparison.OrdinalIgnoreCase) ? "Id" : name, StringComparison.OrdinalIgnoreCase);
-                if (field != null && Text(field) != value)
+                string key = Field(record, name) == null && Aliases.TryGetValue(name, out var alias) ? alias : name;
+                var field = Field(record, key);
+                var list = record.Properties().FirstOrDefault(p => p.Value is JArray && p.Name.EndsWith(key + "List", StringComparison.OrdinalIgnoreCase))?.Value;
+                if (field != null ? !values.Contains(Text(field)) : list != null ? !list.Any(v => values.Contains(Text(v))) : strict || listed)
                 {
                     return false;
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// The field of that name, case ignored, or null where the record lacks it or leaves it empty.
+        /// </summary>
+        private static JToken Field(JObject record, string name)
+        {
+            var field = record.GetValue(name, StringComparison.OrdinalIgnoreCase);
+            return field == null || field.Type == JTokenType.Null || field.Type == JTokenType.String && (string)field == string.Empty ? null : field;
+        }
+
+        /// <summary>
+        /// The field a list of values names: Id for the id lists, else the name less List or s.
+        /// </summary>
+        private static string ListField(string name)
+        {
+            return IdLists.Contains(name, StringComparer.OrdinalIgnoreCase) ? "Id"
+                : name.EndsWith("List", StringComparison.OrdinalIgnoreCase) ? name[..^4]
+                : name.EndsWith("s", StringComparison.OrdinalIgnoreCase) ? name[..^1] : name;
+        }
+
+        private static bool IsPlain(JToken token)
+        {
+            return token.Type == JTokenType.String || token.Type == JTokenType.Integer || token.Type == JTokenType.Float;
         }
 
         private static string Text(JToken token)

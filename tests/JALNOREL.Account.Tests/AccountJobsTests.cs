@@ -23,30 +23,35 @@ namespace JALNOREL.Account.Tests
             var accounts = Client<AccountClientService>();
             int li = accounts.AddOrUpdate(NewAccount("Li", "13800000001")).Id;
             int han = accounts.AddOrUpdate(NewAccount("Han", "13800000002")).Id;
+            accounts.CreateSaleImpersonationTicket(new SaleImpersonationTicketCreatePostDto { TargetUserId = li, OperatorUserId = han, Reason = "check orders" }, "issuer-1");
 
             Assert.Equal("Li", accounts.Get(li).RealName);
             Assert.Equal(han, accounts.GetAccountByPhone("13800000002").Id);
             Assert.Equal(han, accounts.CheckIDCard("110101199013800000002", AccountTypeDto.Staff).Id);
-            Assert.NotNull(accounts.GetByNumber("A01"));
+            Assert.Equal(han, accounts.GetByNumber(han.ToString()).Id);
             Assert.Equal(new[] { li, han }, accounts.GetList(null, null, UserSexDto.Female, null, 1, 10).Items.Select(a => a.Id));
-            Assert.Equal(2, accounts.GetListById(new AccountByIdsQueryDto { Ids = new[] { li, han } }).TotalCount);
-            Assert.Equal(2, accounts.QuickSearchAccount("Li", null, null).Items.Count);
-            Assert.Equal(li, accounts.ChangePassword(new AccountChangePasswordPostDto { Number = "A01", OldPass = "old", NewPass = "new" }).Id);
+            Assert.Equal(han, Assert.Single(accounts.GetList("Ha", null, null, null, 1, 10).Items).Id);
+            Assert.Equal(han, Assert.Single(accounts.GetListById(new AccountByIdsQueryDto { Ids = new[] { han } }).Items).Id);
+            Assert.Equal(li, Assert.Single(accounts.QuickSearchAccount("Li", null, null).Items).Id);
+            Assert.Equal(han, accounts.ChangePassword(new AccountChangePasswordPostDto { Number = han.ToString(), OldPass = "old", NewPass = "new" }).Id);
 
-            int icon = accounts.UpdateICON(new AccountUpdateICONPostDto { Number = "A01", ICON = "li.png" }).Id;
-            Assert.Equal("li.png", accounts.Get(icon).ICON);
+            Assert.Equal(han, accounts.UpdateICON(new AccountUpdateICONPostDto { Number = han.ToString(), ICON = "han.png" }).Id);
+            Assert.Equal("han.png", accounts.Get(han).ICON);
+            Assert.Null(accounts.Get(li).ICON);
         }
 
         [Fact]
         public void SignIn()
         {
             var accounts = Client<AccountClientService>();
-            var login = new AccountLoginPostDto { Number = "A01", Pass = "secret", IP = "127.0.0.1" };
+            var login = new AccountLoginPostDto { Number = "2", Pass = "secret", IP = "127.0.0.1" };
             var wechat = new AccountLoginByWorkWechatUserIdPostDto { WorkWechatUserId = "wx-li" };
             Assert.Equal(0, accounts.Login(login).Id);
 
             int li = accounts.AddOrUpdate(NewAccount("Li", "13800000001")).Id;
-            Assert.Equal(li, accounts.Login(login).Id);
+            int han = accounts.AddOrUpdate(NewAccount("Han", "13800000002")).Id;
+            Assert.Equal(han.ToString(), login.Number);
+            Assert.Equal(han, accounts.Login(login).Id);
             Assert.Equal(li, accounts.LoginByWorkWechatUserId(wechat).Id);
         }
 
@@ -74,12 +79,13 @@ namespace JALNOREL.Account.Tests
             var accounts = Client<AccountClientService>();
             int li = accounts.AddOrUpdate(NewAccount("Li", "13800000001")).Id;
             int han = accounts.AddOrUpdate(NewAccount("Han", "13800000002")).Id;
+            int ticket = int.Parse(accounts.CreateSaleImpersonationTicket(new SaleImpersonationTicketCreatePostDto { TargetUserId = li, OperatorUserId = han, Reason = "check orders" }, "issuer-1").Data);
 
-            var byIds = accounts.GetEmployeeListByIds(new AccountByIdsQueryDto { Ids = new[] { li, han } });
+            var byIds = accounts.GetEmployeeListByIds(new AccountByIdsQueryDto { Ids = new[] { han, ticket } });
             Assert.True(byIds.Success);
-            Assert.Equal(new[] { "Li", "Han" }, byIds.Data.Select(e => e.RealName));
-            var byNumbers = accounts.GetEmployeeListByNumbers(new AccountByNumbersQueryDto { Numbers = new List<string> { "A01", "A02" } });
-            Assert.Equal(2, byNumbers.Data.Count);
+            Assert.Equal(new[] { "Han" }, byIds.Data.Select(e => e.RealName));
+            var byNumbers = accounts.GetEmployeeListByNumbers(new AccountByNumbersQueryDto { Numbers = new List<string> { li.ToString() } });
+            Assert.Equal(new[] { "Li" }, byNumbers.Data.Select(e => e.RealName));
         }
     }
 }

@@ -31,11 +31,11 @@ namespace JALNOREL.Account.Tests
 
             Assert.Equal("Sales", departments.Get(sales).Name);
             Assert.Equal(support, departments.GetByLeader(12).Id);
-            Assert.Equal(sales, Assert.Single(departments.GetList("x", null, null, GeneralBooleanDto.Yes, null, null, null, 1, 10).Items).Id);
+            Assert.Equal(sales, Assert.Single(departments.GetList("Sal", null, null, GeneralBooleanDto.Yes, null, null, null, 1, 10).Items).Id);
             Assert.Equal(sales, Assert.Single(departments.GetListBySearch(new DepartmentSearchDto { RoleToSale = GeneralBooleanDto.Yes }).Items).Id);
             Assert.Equal(2, departments.GetAllList().TotalCount);
             Assert.Equal(2, departments.GetListByIncomeExpenses().Items.Count);
-            Assert.Equal(new[] { sales, support }, departments.GetListByIds(new[] { sales, support }).Items.Select(d => d.Id));
+            Assert.Equal(support, Assert.Single(departments.GetListByIds(new[] { support }).Items).Id);
             Assert.NotNull(departments.GetFinanceAccountDetailDepartment(support));
             Assert.True(departments.RefreshDepartmentSecondLevelCache().Success);
             Assert.Equal(new[] { "Sales", "Support" }, departments.GetDepartmentChildsWithLevelAndPath(sales).Data.Select(d => d.Name));
@@ -65,8 +65,10 @@ namespace JALNOREL.Account.Tests
             int agency = agents.AddOrUpdate(new DepartmentExtendAgentPostDto { Name = "Agency", IdentityPhoto = "id.png", Address = "Nanjing" }).Data;
             Assert.Equal("Nanjing", agents.Get(agency).Data.Address);
             Assert.Contains(agency, agents.GetList("Agency", 1, 10).Items.Select(d => d.Id));
-            int saved = staff.SaveDepartmentExtendStaff(new DepartmentExtendStaffSavePostDto { SyncProductToChild = true, OpUserName = "admin", OpUserIp = "127.0.0.1" }).Id;
-            Assert.True(saved > agency);
+            var renamed = new DepartmentExtendStaffPostDto { Id = sales, Name = "Sales East", RoleToSupplyChain = GeneralBooleanDto.Yes, Operator = "admin" };
+            var save = new DepartmentExtendStaffSavePostDto { Entity = renamed, SyncProductToChild = true, OpUserName = "admin", OpUserIp = "127.0.0.1" };
+            Assert.Equal(sales, staff.SaveDepartmentExtendStaff(save).Id);
+            Assert.Equal("Sales East", Client<DepartmentClientService>().Get(sales).Name);
         }
 
         [Fact]
@@ -74,21 +76,25 @@ namespace JALNOREL.Account.Tests
         {
             var companies = Client<DepartmentLinkCompanyInfoClientService>();
             int link = companies.BatchAdd(new DepartmentLinkCompanyInfoSavePostDto { DepartmentIdList = new List<int> { 1, 2 }, LinkCompanyIdList = new List<int> { 5 } }).Id;
+            int other = companies.BatchAdd(new DepartmentLinkCompanyInfoSavePostDto { DepartmentIdList = new List<int> { 2, 3 }, LinkCompanyIdList = new List<int> { 6 } }).Id;
             Assert.Equal(link, Assert.Single(companies.GetObjectListByDepartmentId(1).Data).Id);
-            Assert.Equal(link, companies.GetByDepartmentIdAndCompanyId(1, 5).Data.Id);
+            Assert.Equal(new[] { link, other }, companies.GetObjectListByDepartmentId(2).Data.Select(l => l.Id));
+            Assert.Equal(other, companies.GetByDepartmentIdAndCompanyId(2, 6).Data.Id);
 
             var logistics = Client<DepartmentLinkLogisticsClientService>();
             logistics.BatchAdd(new DepartmentLinkLogisticsBatchAddDto { departmentIdList = new List<int> { 1 }, logisticsList = new Dictionary<int, string> { [3] = "SF" } });
-            logistics.BatchAdd(new DepartmentLinkLogisticsBatchAddDto { departmentIdList = new List<int> { 2 }, logisticsList = new Dictionary<int, string> { [4] = "EMS" } });
-            Assert.Equal(new[] { 1, 2 }, logistics.GetObjectListByDepartmentId(1).Select(l => l.Id));
+            int ems = logistics.BatchAdd(new DepartmentLinkLogisticsBatchAddDto { departmentIdList = new List<int> { 2 }, logisticsList = new Dictionary<int, string> { [4] = "EMS" } }).Id;
+            Assert.Equal(ems, Assert.Single(logistics.GetObjectListByDepartmentId(2)).Id);
 
             var products = Client<DepartmentLinkProductClientService>();
-            int product = products.BatchAdd(new DepartmentLinkProductBatchAddDto { departmentIdList = new List<int> { 1 }, productSalesList = new Dictionary<int, string> { [8] = "Tea" } }).Id;
-            Assert.Equal(product, Assert.Single(products.GetObjectListByDepartmentId(1)).Id);
+            products.BatchAdd(new DepartmentLinkProductBatchAddDto { departmentIdList = new List<int> { 1 }, productSalesList = new Dictionary<int, string> { [8] = "Tea" } });
+            int coffee = products.BatchAdd(new DepartmentLinkProductBatchAddDto { departmentIdList = new List<int> { 2 }, productSalesList = new Dictionary<int, string> { [9] = "Coffee" } }).Id;
+            Assert.Equal(coffee, Assert.Single(products.GetObjectListByDepartmentId(2)).Id);
 
             var receipts = Client<DepartmentLinkReceiptAccountClientService>();
-            int receipt = receipts.BatchAdd(new DepartmentLinkReceiptAccountBatchAddDto { departmentIdList = new List<int> { 1 }, financeAccountList = new Dictionary<int, string> { [9] = "Bank" } }).Id;
-            Assert.Equal(receipt, Assert.Single(receipts.GetObjectListByDepartmentId(1)).Id);
+            receipts.BatchAdd(new DepartmentLinkReceiptAccountBatchAddDto { departmentIdList = new List<int> { 1 }, financeAccountList = new Dictionary<int, string> { [9] = "Bank" } });
+            int cash = receipts.BatchAdd(new DepartmentLinkReceiptAccountBatchAddDto { departmentIdList = new List<int> { 2 }, financeAccountList = new Dictionary<int, string> { [10] = "Cash" } }).Id;
+            Assert.Equal(cash, Assert.Single(receipts.GetObjectListByDepartmentId(2)).Id);
         }
     }
 }

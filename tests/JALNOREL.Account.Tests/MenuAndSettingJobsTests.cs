@@ -17,14 +17,14 @@ namespace JALNOREL.Account.Tests
         public void MenusAndPermissions()
         {
             var menus = Client<SysMenuClientService>();
-            int orders = menus.AddOrUpdate(new SysMenuPostDto { Name = "Orders", URL = "/orders", Code = 101 }).Id;
+            int orders = menus.AddOrUpdate(new SysMenuPostDto { Name = "Orders", URL = "/orders", ParentId = 0, Code = 101 }).Id;
             int refunds = menus.AddOrUpdate(new SysMenuPostDto { Name = "Refunds", URL = "/refunds", ParentId = orders, Code = 102 }).Id;
             Assert.Equal("/orders", menus.Get(orders).URL);
             Assert.Equal(2, menus.GetList().TotalCount);
             Assert.Equal(refunds, Assert.Single(menus.GetListParentId(orders).Items).Id);
             Assert.Equal(refunds, Assert.Single(menus.GetChildList(orders).Items).Id);
             Assert.Equal(new[] { orders, refunds }, menus.GetCodeListByUserId(4).Items);
-            Assert.Equal(2, menus.GetListByIds(new[] { orders, refunds }).Items.Count);
+            Assert.Equal(refunds, Assert.Single(menus.GetListByIds(new[] { refunds }).Items).Id);
             Assert.Equal(2, menus.GetListByUserId(4, "/orders").Items.Count);
             Assert.Equal(2, menus.GetObjectListByType("/orders").Items.Count);
             Assert.Equal(orders, menus.CheckMenuRolePermissionByRoles(new CheckMenuRolePermissionByRolesPostDto { Uid = 4, Currentpath = "/orders" }).Id);
@@ -39,20 +39,24 @@ namespace JALNOREL.Account.Tests
             Assert.Equal(2, roles.GetList(null, 1, 10).TotalCount);
             Assert.Equal(manager, roles.IsExistName(0, "Manager").Id);
             Assert.Equal(manager, roles.Delete(manager).Id);
+            Assert.Null(roles.Get(manager));
 
             var binds = Client<SysMenuRoleBindClientService>();
             int bind = binds.SaveStaffPermissionSet(new SysMenuRoleBindPostDto { UserId = 4, ShowName = "Li(A01)", UserRoleList = new[] { manager }, Operator = "admin" }).Id;
-            binds.SaveStaffPermissionSet(new SysMenuRoleBindPostDto { UserId = 5, ShowName = "Han(A02)", UserRoleList = new[] { manager }, Operator = "admin" });
+            int other = binds.SaveStaffPermissionSet(new SysMenuRoleBindPostDto { UserId = 5, ShowName = "Han(A02)", UserRoleList = new[] { manager }, Operator = "admin" }).Id;
             Assert.Equal(bind, Assert.Single(binds.GetList(4).Items).Id);
             Assert.Equal(2, binds.GetListByRoleId(manager).TotalCount);
             Assert.Equal(bind, binds.DeleteByUserId(new DeleteByUserIdPostDto { UserId = 4 }).Id);
-            Assert.Equal(bind, binds.Delete(new SysMenuRoleBindDeletePostDto { Id = bind, Operator = "admin" }).Id);
+            Assert.Empty(binds.GetList(4).Items);
+            Assert.Equal(other, binds.Delete(new SysMenuRoleBindDeletePostDto { Id = other, Operator = "admin" }).Id);
+            Assert.Equal(0, binds.GetListByRoleId(manager).TotalCount);
 
             var permissions = Client<SysMenuRolePermissionClientService>();
             int permission = permissions.AddOrUpdate(new SysMenuRolePermissionPostDto { UserRoleId = manager, MenuIds = new[] { "101", "102" } }).Id;
             int list = permissions.AddList(new SysMenuRolePermissionAddListDto { list = new List<SysMenuRolePermissionDto> { new SysMenuRolePermissionDto { UserMenu = orders, UserRole = manager } } }).Id;
             Assert.Equal(new[] { permission, list }, permissions.GetList(manager.ToString()).Items.Select(p => p.Id));
             Assert.Equal(permission, permissions.DeleteByRoleId(new DeleteByRoleIdPostDto { RoleId = manager }).Id);
+            Assert.Equal(new[] { list }, permissions.GetList(manager.ToString()).Items.Select(p => p.Id));
         }
 
         [Fact]
@@ -78,15 +82,17 @@ namespace JALNOREL.Account.Tests
             Assert.False(settings.GetSysSetting(4).Success);
             Assert.Equal(3, Assert.Single(settings.GetListConfigedWeComOA().Data).FirstDepartmentId);
             Assert.True(settings.MigrateRedisToMysql().Data);
-            Assert.True(settings.OrderGrossMarginCommissionModeSetting(new OrderGrossMarginCommissionModeDto { UseDepartmentId = 3 }).Success);
-            Assert.True(settings.GetOrderGrossMarginCommissionMode(3).Success);
+            var tiers = new List<OrderGrossMarginCommissionModeDetailDto> { new OrderGrossMarginCommissionModeDetailDto { GrossMargin = 0.3, CommissionPoint = 0.05 } };
+            Assert.True(settings.OrderGrossMarginCommissionModeSetting(new OrderGrossMarginCommissionModeDto { UseDepartmentId = 3, List = tiers }).Success);
+            Assert.True(settings.OrderGrossMarginCommissionModeSetting(new OrderGrossMarginCommissionModeDto { UseDepartmentId = 4, List = new List<OrderGrossMarginCommissionModeDetailDto>() }).Success);
+            Assert.Equal(0.3, Assert.Single(settings.GetOrderGrossMarginCommissionMode(3).Data.List).GrossMargin);
+            Assert.False(settings.GetOrderGrossMarginCommissionMode(5).Success);
             Assert.True(settings.GetCustomerSourceSysSetting(new CustomerSourceSysSettingPostDto { PromotionChannelType = 3 }).Success);
             var channels = new PromotionChannelTypePostDto { PromotionChannelTypeDto = new List<PromotionChannelTypeDto> { (PromotionChannelTypeDto)1, (PromotionChannelTypeDto)3 } };
             Assert.True(settings.GetCustomerSourceByPromotionChannelSysSetting(channels).Success);
 
             int phones = settings.SaveSaleOrderPhone(new SaleOrderPhonePostDto { DataList = new List<SaleOrderPhoneDetailDto> { new SaleOrderPhoneDetailDto { UID = 4, Phone = "13800000001" } } }).Id;
-            Assert.True(phones > 1);
-            Assert.NotEmpty(settings.GetSaleOrderPhone(new GenericIdListPostDto { IdList = new List<int> { 4 } }).Items);
+            Assert.Single(settings.GetSaleOrderPhone(new GenericIdListPostDto { IdList = new List<int> { phones } }).Items);
         }
     }
 }
