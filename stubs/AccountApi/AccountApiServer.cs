@@ -35,7 +35,7 @@ namespace JALNOREL.Account.StandIn
         private static readonly Dictionary<string, string> Aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
             ["Ticket"] = "Id", ["unionInfoId"] = "StaffId", ["firstDepartmentId"] = "UseDepartmentId", ["roleId"] = "UserRoleId",
-            ["PromotionChannelTypeDto"] = "PromotionChannelType",
+            ["PromotionChannelTypeDto"] = "PromotionChannelType", ["UserRoleId"] = "UserRole", ["prefix"] = "KFPrefix",
         };
         private static readonly JsonSerializer Reader = JsonSerializer.Create(new JsonSerializerSettings { Error = (sender, e) => e.ErrorContext.Handled = true });
 
@@ -146,21 +146,25 @@ namespace JALNOREL.Account.StandIn
                     found = store.Where(r => IdOf(r) == posted.Value<int>("StaffId")).ToList();
                     found.ForEach(r => r["AgentId"] = posted["AgentId"]);
                 }
-                else if (posted is JObject record && KeepingActions.Any(a => action.StartsWith(a, StringComparison.OrdinalIgnoreCase)))
+                else if (posted is JObject record && KeepingActions.Any(a => action.StartsWith(a, StringComparison.OrdinalIgnoreCase))
+                    && !action.EndsWith("Approval", StringComparison.OrdinalIgnoreCase))
                 {
-                    kept = Keep(store, record.GetValue("Entity", StringComparison.OrdinalIgnoreCase) as JObject ?? record,
-                        NumberingActions.Contains(action, StringComparer.OrdinalIgnoreCase));
-                    found = new List<JObject> { kept };
+                    // AddList keeps each object of its list; a commission mode replaces its department's.
+                    var entities = action.Equals("AddList", StringComparison.OrdinalIgnoreCase) ? record.GetValue("list", StringComparison.OrdinalIgnoreCase).OfType<JObject>()
+                        : new[] { record.GetValue("Entity", StringComparison.OrdinalIgnoreCase) as JObject ?? record };
+                    string key = action.Equals("OrderGrossMarginCommissionModeSetting", StringComparison.OrdinalIgnoreCase) ? "UseDepartmentId" : "Number";
+                    found = entities.Select(e => Keep(store, e, NumberingActions.Contains(action, StringComparer.OrdinalIgnoreCase), key)).ToList();
+                    kept = found.FirstOrDefault();
                 }
                 else
                 {
                     var query = HttpUtility.ParseQueryString(parts.Length > 1 ? parts[1] : string.Empty);
-                    var filters = new List<(string Name, string[] Values, bool Listed)>();
-                    void Add(string name, string value)
+                    var filters = new List<(string Name, string[] Values, bool Strict)>();
+                    void Add(string name, string value, bool strict = false)
                     {
                         if (!string.IsNullOrEmpty(value) && value != "0")
                         {
-                            filters.Add((name, new[] { value }, false));
+                            filters.Add((name, new[] { value }, strict));
                         }
                     }
                     if (posted is JArray list)
@@ -178,9 +182,10 @@ namespace JALNOREL.Account.StandIn
                             Add(property.Name, Text(property.Value));
                         }
                     }
+                    // A query value that names a field some record holds selects only the records that hold it.
                     foreach (var key in post ? new string[0] : query.AllKeys.Where(k => k != null))
                     {
-                        Add(key, query[key]);
+                        Add(key, query[key], store.Any(r => Field(r, Key(r, key)) != null));
                     }
                     // A Delete action removes the records whose fields all its values name and match.
                     bool delete = action.StartsWith("Delete", StringComparison.OrdinalIgnoreCase);
@@ -193,7 +198,9 @@ namespace JALNOREL.Account.StandIn
                         reply = reply.GetGenericArguments()[0];
                     }
                     var fields = reply.GetProperties().Select(p => p.Name).Where(n => n != "Id").ToList();
-                    bool Shares(JObject r) => r.Properties().Any(p => fields.Contains(p.Name, StringComparer.OrdinalIgnoreCase));
+                    // A field named as one of them plus Id (UserRoleId for UserRole) is shared too.
+                    bool Shares(JObject r) => r.Properties().Any(p => fields.Contains(p.Name, StringComparer.OrdinalIgnoreCase)
+                        || p.Name.EndsWith("Id") && fields.Contains(p.Name[..^2], StringComparer.OrdinalIgnoreCase));
                     if (store.Any(Shares))
                     {
                         found = found.Where(Shares).ToList();
@@ -213,16 +220,16 @@ namespace JALNOREL.Account.StandIn
         }
 
         /// <summary>
-        /// Keeps a posted object: it is merged into the record its Id names, else the one its Number
-        /// names; else it is added with the next Id if it has none, and numbered with its Id when
-        /// numbering and it has no Number.
+        /// Keeps a posted object: it is merged into the record its Id names, else the one its key
+        /// (Number) names; else it is added with the next Id if it has none, and numbered with its
+        /// Id when numbering and it has no Number.
         /// </summary>
-        private static JObject Keep(List<JObject> store, JObject posted, bool numbering)
+        private static JObject Keep(List<JObject> store, JObject posted, bool numbering, string key)
         {
             int id = IdOf(posted);
-            var number = Field(posted, "Number");
+            var number = Field(posted, key);
             var existing = store.FirstOrDefault(r => id != 0 && IdOf(r) == id)
-                ?? store.FirstOrDefault(r => number != null && Field(r, "Number") is JToken other && Text(other) == Text(number));
+                ?? store.FirstOrDefault(r => number != null && Field(r, key) is JToken other && Text(other) == Text(number));
             if (existing != null)
             {
                 existing.Merge(posted, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace, MergeNullValueHandling = MergeNullValueHandling.Merge });
@@ -249,9 +256,9 @@ namespace JALNOREL.Account.StandIn
         /// matches a text value that contains it. A field the record lacks or leaves empty is
         /// passed over for a single value, unless strict.
         /// </summary>
-        private static bool Matches(JObject record, List<(string Name, string[] Values, bool Listed)> filters, bool strict)
+        private static bool Matches(JObject record, List<(string Name, string[] Values, bool Strict)> filters, bool strict)
         {
-            foreach (var (name, values, listed) in filters)
+            foreach (var (name, values, strictValue) in filters)
             {
                 if (name.Equals("keyword", StringComparison.OrdinalIgnoreCase))
                 {
@@ -261,15 +268,27 @@ namespace JALNOREL.Account.StandIn
                     }
                     continue;
                 }
-                string key = Field(record, name) == null && Aliases.TryGetValue(name, out var alias) ? alias : name;
+                string key = Key(record, name);
                 var field = Field(record, key);
                 var list = record.Properties().FirstOrDefault(p => p.Value is JArray && p.Name.EndsWith(key + "List", StringComparison.OrdinalIgnoreCase))?.Value;
-                if (field != null ? !values.Contains(Text(field)) : list != null ? !list.Any(v => values.Contains(Text(v))) : strict || listed)
+                if (field != null ? !values.Contains(Text(field)) : list != null ? !list.Any(v => values.Contains(Text(v))) : strict || strictValue)
                 {
                     return false;
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// The name a value takes in the record: its own, else the one the alias table leads to.
+        /// </summary>
+        private static string Key(JObject record, string name)
+        {
+            while (Field(record, name) == null && Aliases.TryGetValue(name, out var alias))
+            {
+                name = alias;
+            }
+            return name;
         }
 
         /// <summary>

@@ -69,6 +69,9 @@ namespace JALNOREL.Account.Tests
             var save = new DepartmentExtendStaffSavePostDto { Entity = renamed, SyncProductToChild = true, OpUserName = "admin", OpUserIp = "127.0.0.1" };
             Assert.Equal(sales, staff.SaveDepartmentExtendStaff(save).Id);
             Assert.Equal("Sales East", Client<DepartmentClientService>().Get(sales).Name);
+            int west = unions.AddOrUpdate(new DepartmentExtendUnionPostDto { Name = "West", ParentId = 0, KFPrefix = "W1", LeaderId = 22, Operator = "admin" }).Id;
+            Assert.Equal(west, unions.GetObjectByLeader(22).Id);
+            Assert.Equal(west, unions.CheckKFPrefix("W1", 0).Id);
         }
 
         [Fact]

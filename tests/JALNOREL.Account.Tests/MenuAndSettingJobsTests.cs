@@ -17,7 +17,7 @@ namespace JALNOREL.Account.Tests
         public void MenusAndPermissions()
         {
             var menus = Client<SysMenuClientService>();
-            int orders = menus.AddOrUpdate(new SysMenuPostDto { Name = "Orders", URL = "/orders", ParentId = 0, Code = 101 }).Id;
+            int orders = menus.AddOrUpdate(new SysMenuPostDto { Name = "Orders", URL = "/orders", Code = 101 }).Id;
             int refunds = menus.AddOrUpdate(new SysMenuPostDto { Name = "Refunds", URL = "/refunds", ParentId = orders, Code = 102 }).Id;
             Assert.Equal("/orders", menus.Get(orders).URL);
             Assert.Equal(2, menus.GetList().TotalCount);
@@ -56,7 +56,7 @@ namespace JALNOREL.Account.Tests
             int list = permissions.AddList(new SysMenuRolePermissionAddListDto { list = new List<SysMenuRolePermissionDto> { new SysMenuRolePermissionDto { UserMenu = orders, UserRole = manager } } }).Id;
             Assert.Equal(new[] { permission, list }, permissions.GetList(manager.ToString()).Items.Select(p => p.Id));
             Assert.Equal(permission, permissions.DeleteByRoleId(new DeleteByRoleIdPostDto { RoleId = manager }).Id);
-            Assert.Equal(new[] { list }, permissions.GetList(manager.ToString()).Items.Select(p => p.Id));
+            Assert.Empty(permissions.GetList(manager.ToString()).Items);
         }
 
         [Fact]
@@ -86,6 +86,9 @@ namespace JALNOREL.Account.Tests
             Assert.True(settings.OrderGrossMarginCommissionModeSetting(new OrderGrossMarginCommissionModeDto { UseDepartmentId = 3, List = tiers }).Success);
             Assert.True(settings.OrderGrossMarginCommissionModeSetting(new OrderGrossMarginCommissionModeDto { UseDepartmentId = 4, List = new List<OrderGrossMarginCommissionModeDetailDto>() }).Success);
             Assert.Equal(0.3, Assert.Single(settings.GetOrderGrossMarginCommissionMode(3).Data.List).GrossMargin);
+            tiers[0].GrossMargin = 0.4;
+            settings.OrderGrossMarginCommissionModeSetting(new OrderGrossMarginCommissionModeDto { UseDepartmentId = 3, List = tiers });
+            Assert.Equal(0.4, Assert.Single(settings.GetOrderGrossMarginCommissionMode(3).Data.List).GrossMargin);
             Assert.False(settings.GetOrderGrossMarginCommissionMode(5).Success);
             Assert.True(settings.GetCustomerSourceSysSetting(new CustomerSourceSysSettingPostDto { PromotionChannelType = 3 }).Success);
             var channels = new PromotionChannelTypePostDto { PromotionChannelTypeDto = new List<PromotionChannelTypeDto> { (PromotionChannelTypeDto)1, (PromotionChannelTypeDto)3 } };

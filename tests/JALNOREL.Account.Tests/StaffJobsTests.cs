@@ -39,7 +39,8 @@ namespace JALNOREL.Account.Tests
             Assert.Equal(qian, Assert.Single(inSix.Items).Id);
             Assert.Equal(zhao, Assert.Single(staff.GetListStaff(new StaffSearchDto { DepartmentId = 5 }).Items).Id);
             Assert.Equal(zhao, Assert.Single(staff.QuickSearchStaff(null, 5, null).Items).Id);
-            staff.SaveStaffMaster(new MasterBaiPostDto { StaffId = zhao, UserId = qian });
+            int master = staff.SaveStaffMaster(new MasterBaiPostDto { StaffId = zhao, UserId = qian }).Id;
+            Assert.Equal(master, staff.UnFriend(zhao).Id);
             Assert.Equal(qian, Assert.Single(staff.GetListByIds(new StaffByIdsQueryDto { Ids = new[] { qian } }).Items).Id);
             Assert.Equal(1, staff.GetNumOfInWorkStaff(new List<int> { 1, 2 }).Data);
             Assert.Equal(2, staff.GetNumOfSaleDepartmentStaff(new List<int> { 0, 2 }).Data);
@@ -69,6 +70,7 @@ namespace JALNOREL.Account.Tests
             Assert.Equal(new[] { zhao, qian }, staff.GetPendingWageStaffList(new DateTime(2026, 12, 1)).Items.Select(w => w.Id));
             Assert.Equal(new[] { "13600000001", "13600000002" }, staff.GetTodayBirthdayList().Items.Select(m => m.Phone));
             Assert.Equal(qian, staff.JoinApproval(new StaffJoinApprovalPostDto { Number = qian.ToString(), Pass = pass, OPUserName = "hr", Note = "ok" }).Id);
+            Assert.True(staff.StaffChangeDepartmentApproval(new StaffChangeDepartmentApprovalPostDto { Id = qian, Pass = pass, OPUserName = "hr", Note = "move" }).Success);
             Assert.Equal(2, staff.GetJoinYearList().TotalCount);
         }
 
