@@ -42,7 +42,7 @@ namespace JALNOREL.Account.Client
             {
                 HttpClient.RequestFactory = new WebClientHttpRequestFactory()
                 {
-                    Timeout = timeoutSeconds * 1000,
+                    Timeout = timeoutSeconds.Value * 1000,
                 };
             }
             // Setup runs only while no signing interceptor is present, so repeated calls do not

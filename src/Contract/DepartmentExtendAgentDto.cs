@@ -10,7 +10,7 @@ namespace JALNOREL.Account.Contract
         /// <summary>
         /// 身份证号
         /// </summary>
-        public double IdentityNo { get; set; }
+        public string IdentityNo { get; set; } = string.Empty;
         /// <summary>
         ///身份证图片
         /// </summary>

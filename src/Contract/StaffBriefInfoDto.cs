@@ -92,12 +92,12 @@ namespace JALNOREL.Account.Contract
 		}
 
 		/// <summary>
-		/// Compares hash codes only, so it is Id-based as well.
+		/// Compares Id only.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if (obj == null) return false;
-			return (this.GetHashCode() == obj.GetHashCode());
+			return (obj is StaffBriefInfoDto other && this.Id == other.Id);
 		}
 
 		#endregion

@@ -317,12 +317,12 @@ namespace JALNOREL.Account.Contract
         }
 
         /// <summary>
-        /// Equality reduces to comparing hash codes, so it follows Id alone.
+        /// Equality follows Id alone.
         /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null) return false;
-            return (this.GetHashCode() == obj.GetHashCode());
+            return (obj is StaffDto other && this.Id == other.Id);
         }
 
         #endregion

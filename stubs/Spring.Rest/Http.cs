@@ -52,9 +52,9 @@ namespace Spring.Http.Client
     public class WebClientHttpRequestFactory
     {
         /// <summary>
-        /// Milliseconds a request may take; null or not positive leaves it unbounded.
+        /// Milliseconds a request may take; not positive leaves it unbounded.
         /// </summary>
-        public int? Timeout { get; set; }
+        public int Timeout { get; set; }
     }
 }
 

@@ -62,8 +62,8 @@ namespace JALNOREL.Account.Tests
             Assert.Equal(new[] { east, sales }, staff.GetList(null, null, null, null, null, 1, 10).Items.Select(d => d.Id));
 
             var agents = Client<DepartmentExtendAgentClientService>();
-            int agency = agents.AddOrUpdate(new DepartmentExtendAgentPostDto { Name = "Agency", IdentityPhoto = "id.png", Address = "Nanjing" }).Data;
-            Assert.Equal("Nanjing", agents.Get(agency).Data.Address);
+            int agency = agents.AddOrUpdate(new DepartmentExtendAgentPostDto { Name = "Agency", IdentityNo = "11010119900307123X", IdentityPhoto = "id.png", Address = "Nanjing" }).Data;
+            Assert.Equal("11010119900307123X", agents.Get(agency).Data.IdentityNo);
             Assert.Contains(agency, agents.GetList("Agency", 1, 10).Items.Select(d => d.Id));
             var renamed = new DepartmentExtendStaffPostDto { Id = sales, Name = "Sales East", RoleToSupplyChain = GeneralBooleanDto.Yes, Operator = "admin" };
             var save = new DepartmentExtendStaffSavePostDto { Entity = renamed, SyncProductToChild = true, OpUserName = "admin", OpUserIp = "127.0.0.1" };

@@ -6,6 +6,7 @@ using JALNOREL.Account.Contract;
 using JALNOREL.Account.Contract.PostDto;
 using JALNOREL.Account.Contract.QueryDto;
 using JALNOREL.Utility.Domain;
+using Spring.Rest.Client;
 using Xunit;
 
 namespace JALNOREL.Account.Tests
@@ -61,7 +62,7 @@ namespace JALNOREL.Account.Tests
             var pass = GeneralBooleanDto.Yes;
 
             Assert.Equal(qian, staff.TurnPositiveApproval(new StaffTurnPositiveApprovalPostDto { Id = qian, Pass = pass, OPUserName = "hr", Note = "ok" }).Id);
-            Assert.True(staff.StaffChangeDepartmentApproval(new StaffChangeDepartmentApprovalPostDto { Id = qian, Pass = pass, OPUserName = "hr", Note = "ok" }).Success);
+            Assert.True(staff.StaffChangeDepartmentApproval(new StaffChangeDepartmentApprovalPostDto { Id = qian, Pass = pass, OPUserId = 1, OPUserName = "hr", Note = "ok" }).Success);
             Assert.True(staff.StaffChangeDepartmentBatch(new StaffChangeDepartmentBatchPostDto { StaffIds = new List<int> { zhao, qian }, DepartmentId = 6 }).Success);
             Assert.True(staff.StaffChangeDepartmentApprovalBatch(new StaffChangeDepartmentApprovalBatchPostDto { Ids = new List<int> { zhao }, Pass = pass }).Success);
             Assert.Equal("Qian", staff.ResignationApproval(new StaffResignationApprovalPostDto { Id = qian, Pass = pass, OPUserName = "hr", Note = "left" }).Data.RealName);
@@ -69,8 +70,11 @@ namespace JALNOREL.Account.Tests
             Assert.Equal(qian, staff.ReSetPass(new StaffReSetPassPostDto { Number = qian.ToString(), OPUser = "hr" }).Id);
             Assert.Equal(new[] { zhao, qian }, staff.GetPendingWageStaffList(new DateTime(2026, 12, 1)).Items.Select(w => w.Id));
             Assert.Equal(new[] { "13600000001", "13600000002" }, staff.GetTodayBirthdayList().Items.Select(m => m.Phone));
-            Assert.Equal(qian, staff.JoinApproval(new StaffJoinApprovalPostDto { Number = qian.ToString(), Pass = pass, OPUserName = "hr", Note = "ok" }).Id);
-            Assert.True(staff.StaffChangeDepartmentApproval(new StaffChangeDepartmentApprovalPostDto { Id = qian, Pass = pass, OPUserName = "hr", Note = "move" }).Success);
+            var join = new StaffJoinApprovalPostDto { Number = qian.ToString(), Pass = pass, OPUserId = 1, OPUserName = "hr", Note = "ok" };
+            Assert.Contains("入职日期不能为空", Assert.Throws<HttpStatusException>(() => staff.JoinApproval(join)).Message);
+            join.JoinDate = new DateTime(2026, 12, 1);
+            Assert.Equal(qian, staff.JoinApproval(join).Id);
+            Assert.True(staff.StaffChangeDepartmentApproval(new StaffChangeDepartmentApprovalPostDto { Id = qian, Pass = pass, OPUserId = 1, OPUserName = "hr", Note = "move" }).Success);
             Assert.Equal(2, staff.GetJoinYearList().TotalCount);
         }
 

@@ -12,7 +12,7 @@ namespace JALNOREL.Account.Contract.PostDto
         /// 证件号码
         /// </summary>
         [Required(ErrorMessage = "证件号码不能为空")]
-        public virtual double IdentityNo { get; set; }
+        public virtual string IdentityNo { get; set; } = string.Empty;
 
         /// <summary>
         /// 推荐人编号

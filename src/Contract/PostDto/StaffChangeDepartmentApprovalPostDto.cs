@@ -13,7 +13,7 @@ namespace JALNOREL.Account.Contract.PostDto
         /// 审批单Id
         /// </summary>
         [Required(ErrorMessage = "审批单Id不能为空")]
-        public int Id { get; set; }
+        public int? Id { get; set; }
         /// <summary>
         /// 操作结果：Pass - 是否通过
         /// </summary>
@@ -23,7 +23,7 @@ namespace JALNOREL.Account.Contract.PostDto
         /// 操作用户Id
         /// </summary>
         [Required(ErrorMessage = "操作人员不能为空")]
-        public int OPUserId { get; set; }
+        public int? OPUserId { get; set; }
         /// <summary>
         /// 操作用户姓名
         /// </summary>

@@ -23,13 +23,13 @@ namespace JALNOREL.Account.Contract.PostDto
         /// 入职日期
         /// </summary>
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage = "入职日期不能为空")]
-        public DateTime JoinDate { get; set; }
+        public DateTime? JoinDate { get; set; }
 
         /// <summary>
         /// 操作用户Id
         /// </summary>
         [System.ComponentModel.DataAnnotations.Required(ErrorMessage = "操作人员不能为空")]
-        public int OPUserId { get; set; }
+        public int? OPUserId { get; set; }
 
         /// <summary>
         /// 操作用户姓名
