@@ -20,9 +20,9 @@ namespace JALNOREL.Account.Client.Clients
             }
         }
 
-        public Utility.Domain.EntityDto AddOrUpdate(AccountPostDto pars)
+        public EntityDto AddOrUpdate(AccountPostDto pars)
         {
-            return HttpClient.PostForObject<Utility.Domain.EntityDto>(base.Method("AddOrUpdate"), pars);
+            return HttpClient.PostForObject<EntityDto>(base.Method("AddOrUpdate"), pars);
         }
 
         public PagedList<AccountDto> GetList(string keyword, AccountTypeDto? accountType, UserSexDto? sex, GeneralStatusDto? status, int page, int size)
@@ -60,26 +60,26 @@ namespace JALNOREL.Account.Client.Clients
             return HttpClient.GetForObject<AccountDto>(base.Method("GetByNumber?number={number}"), number);
         }
 
-        public Utility.Domain.EntityDto CheckIDCard(string idCard, AccountTypeDto accountTypeDto)
+        public EntityDto CheckIDCard(string idCard, AccountTypeDto accountTypeDto)
         {
-            return HttpClient.GetForObject<Utility.Domain.EntityDto>(base.Method("CheckIDCard?idCard={idCard}&accountTypeDto={accountTypeDto}"), idCard, accountTypeDto);
+            return HttpClient.GetForObject<EntityDto>(base.Method("CheckIDCard?idCard={idCard}&accountTypeDto={accountTypeDto}"), idCard, accountTypeDto);
         }
 
-        public Utility.Domain.EntityDto Login(AccountLoginPostDto pars)
+        public EntityDto Login(AccountLoginPostDto pars)
         {
-            return HttpClient.PostForObject<Utility.Domain.EntityDto>(base.Method("Login"), pars);
+            return HttpClient.PostForObject<EntityDto>(base.Method("Login"), pars);
         }
 
-        public Utility.Domain.EntityDto LoginByWorkWechatUserId(AccountLoginByWorkWechatUserIdPostDto pars)
+        public EntityDto LoginByWorkWechatUserId(AccountLoginByWorkWechatUserIdPostDto pars)
         {
-            return HttpClient.PostForObject<Utility.Domain.EntityDto>(base.Method("LoginByWorkWechatUserId"), pars);
+            return HttpClient.PostForObject<EntityDto>(base.Method("LoginByWorkWechatUserId"), pars);
         }
 
         /// <summary>
         /// Uses Exchange instead of PostForObject, because only Exchange can add the issuer header
         /// to this one request. The signing headers still come from the interceptor.
         /// </summary>
-        public Utility.Domain.ResultTDto<string> CreateSaleImpersonationTicket(SaleImpersonationTicketCreatePostDto pars, string issuerKey)
+        public ResultTDto<string> CreateSaleImpersonationTicket(SaleImpersonationTicketCreatePostDto pars, string issuerKey)
         {
             var headers = new HttpHeaders
             {
@@ -87,7 +87,7 @@ namespace JALNOREL.Account.Client.Clients
             };
 
             var entity = new HttpEntity(pars, headers);
-            var response = HttpClient.Exchange<Utility.Domain.ResultTDto<string>>(
+            var response = HttpClient.Exchange<ResultTDto<string>>(
                 base.Method("CreateSaleImpersonationTicket"),
                 HttpMethod.POST,
                 entity);
@@ -98,21 +98,21 @@ namespace JALNOREL.Account.Client.Clients
         /// <summary>
         /// Sends no issuer header. Only the ticket in the body goes to the service.
         /// </summary>
-        public Utility.Domain.ResultTDto<SaleImpersonationContextDto> ConsumeSaleImpersonationTicket(SaleImpersonationTicketConsumePostDto pars)
+        public ResultTDto<SaleImpersonationContextDto> ConsumeSaleImpersonationTicket(SaleImpersonationTicketConsumePostDto pars)
         {
-            return HttpClient.PostForObject<Utility.Domain.ResultTDto<SaleImpersonationContextDto>>(
+            return HttpClient.PostForObject<ResultTDto<SaleImpersonationContextDto>>(
                 base.Method("ConsumeSaleImpersonationTicket"),
                 pars);
         }
 
-        public Utility.Domain.EntityDto ChangePassword(AccountChangePasswordPostDto pars)
+        public EntityDto ChangePassword(AccountChangePasswordPostDto pars)
         {
-            return HttpClient.PostForObject<Utility.Domain.EntityDto>(base.Method("ChangePassword"), pars);
+            return HttpClient.PostForObject<EntityDto>(base.Method("ChangePassword"), pars);
         }
 
-        public Utility.Domain.EntityDto UpdateICON(AccountUpdateICONPostDto pars)
+        public EntityDto UpdateICON(AccountUpdateICONPostDto pars)
         {
-            return HttpClient.PostForObject<Utility.Domain.EntityDto>(base.Method("UpdateICON"), pars);
+            return HttpClient.PostForObject<EntityDto>(base.Method("UpdateICON"), pars);
         }
 
         /// <summary>

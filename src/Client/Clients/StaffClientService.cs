@@ -210,13 +210,13 @@ namespace JALNOREL.Account.Client.Clients
         /// 获取今日生日人员列表
         /// </summary>
         /// <returns></returns>
-        public PagedList<Contract.PostDto.StaffMilestoneDto> GetTodayBirthdayList() => HttpClient.GetForObject<PagedList<Contract.PostDto.StaffMilestoneDto>>(Method(nameof(GetTodayBirthdayList)));
+        public PagedList<StaffMilestoneDto> GetTodayBirthdayList() => HttpClient.GetForObject<PagedList<StaffMilestoneDto>>(Method(nameof(GetTodayBirthdayList)));
 
         /// <summary>
         /// 获取当月入职满1年员工列表
         /// </summary>
         /// <returns></returns>
-        public PagedList<Contract.PostDto.StaffMilestoneDto> GetJoinYearList() => HttpClient.GetForObject<PagedList<Contract.PostDto.StaffMilestoneDto>>(Method(nameof(GetJoinYearList)));
+        public PagedList<StaffMilestoneDto> GetJoinYearList() => HttpClient.GetForObject<PagedList<StaffMilestoneDto>>(Method(nameof(GetJoinYearList)));
 
         /// <summary>
         /// 删除

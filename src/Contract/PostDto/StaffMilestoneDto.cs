@@ -36,7 +36,7 @@ namespace JALNOREL.Account.Contract.PostDto
         /// <summary>
         /// 部门
         /// </summary>
-        public string DepartmentName { get; set; } = null;
+        public string DepartmentName { get; set; }
         /// <summary>
         /// 入职时间
         /// </summary>
