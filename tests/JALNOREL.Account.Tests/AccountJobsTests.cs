@@ -13,7 +13,7 @@ using static JALNOREL.Account.Tests.RequestTests;
 namespace JALNOREL.Account.Tests
 {
     /// <summary>
-    /// Jobs 2 to 5: accounts, sign-in, sale impersonation tickets and employee lookups.
+    /// Accounts, sign-in, sale impersonation tickets and employee lookups.
     /// </summary>
     public class AccountJobsTests : ServiceTest
     {

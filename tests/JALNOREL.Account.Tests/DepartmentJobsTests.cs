@@ -10,7 +10,7 @@ using Xunit;
 namespace JALNOREL.Account.Tests
 {
     /// <summary>
-    /// Jobs 10 to 12: departments, department extensions and department links.
+    /// Departments, department extensions and department links.
     /// </summary>
     public class DepartmentJobsTests : ServiceTest
     {

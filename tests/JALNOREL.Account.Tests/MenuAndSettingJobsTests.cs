@@ -9,7 +9,7 @@ using Xunit;
 namespace JALNOREL.Account.Tests
 {
     /// <summary>
-    /// Jobs 16 and 17: menus and permissions, and system settings.
+    /// Menus and permissions, and system settings.
     /// </summary>
     public class MenuAndSettingJobsTests : ServiceTest
     {

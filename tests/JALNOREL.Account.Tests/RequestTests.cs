@@ -12,8 +12,8 @@ using Xunit;
 namespace JALNOREL.Account.Tests
 {
     /// <summary>
-    /// Job 1, request setup and signing, and the rules every call rests on: path, signing,
-    /// placeholders and error paths.
+    /// Request setup and signing, and the rules every call rests on: path, signing, placeholders
+    /// and error paths.
     /// </summary>
     public class RequestTests : ServiceTest
     {

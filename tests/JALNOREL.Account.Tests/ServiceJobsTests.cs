@@ -9,7 +9,7 @@ using Xunit;
 namespace JALNOREL.Account.Tests
 {
     /// <summary>
-    /// Jobs 6 to 9: AI outbound calls and agent seats, agents, application forms and companies.
+    /// AI outbound calls and agent seats, agents, application forms and companies.
     /// </summary>
     public class ServiceJobsTests : ServiceTest
     {

@@ -12,8 +12,7 @@ using Xunit;
 namespace JALNOREL.Account.Tests
 {
     /// <summary>
-    /// Jobs 13, 14, 15 and 18: staff records, the staff lifecycle, master and apprentice, and
-    /// union info.
+    /// Staff records, the staff lifecycle, master and apprentice, and union info.
     /// </summary>
     public class StaffJobsTests : ServiceTest
     {
